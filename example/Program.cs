@@ -1,5 +1,4 @@
 using System;
-using Evritra.Voice.DataModels;
 using Evritra.Voice.DataModels.DCCS;
 using Newtonsoft.Json;
 
