@@ -21,13 +21,14 @@ namespace Evritra.Voice.DataModels.Tests
         public void IntensityValuesReadFromWireNamesAndWriteAsNumbers()
         {
             var members = typeof(IntensityValues).GetFields(BindingFlags.Public | BindingFlags.Static)
-                .Where(f => f.GetCustomAttribute<JsonPropertyAttribute>() != null)
+                .Select(f => (Field: f, Attribute: f.GetCustomAttribute<JsonPropertyAttribute>()))
+                .Where(m => m.Attribute != null)
                 .ToArray();
             Assert.Equal(12, members.Length);
-            foreach (var field in members)
+            foreach (var (field, attribute) in members)
             {
-                var wireName = field.GetCustomAttribute<JsonPropertyAttribute>().PropertyName;
-                Assert.Equal(field.GetValue(null), JsonConvert.DeserializeObject<IntensityValues>($"\"{wireName}\""));
+                Assert.Equal(field.GetValue(null),
+                    JsonConvert.DeserializeObject<IntensityValues>($"\"{attribute.PropertyName}\""));
             }
 
             Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<IntensityValues>("\"huge\""));
