@@ -74,11 +74,7 @@ namespace Evritra.Voice.DataModels
                     public const string Create_Renrelio_Order = "Create_Renrelio_Order";
                     public const string Loop_OrderStatus = "Loop_OrderStatus";
                     public const string Get_Purchase_Url = "Get_Purchase_Url";
-                    /// <summary>
-                    /// Spacing differs from its neighbours but the value is what goes over the
-                    /// wire.
-                    /// </summary>
-                    public const string Widget_Interaction= "Widget_Interaction";
+                    public const string Widget_Interaction = "Widget_Interaction";
                     public const string Application_ContextUpdate = "Application_ContextUpdate";
                     public const string LaunchAppInUser = "LaunchAppInUser";
                 }
