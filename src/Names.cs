@@ -189,13 +189,12 @@ namespace Evritra.Voice.DataModels
                     public const string Client_Deactivation = "Client_Deactivation";
                 }
 
+                /// <summary>
+                /// Result events pair with ClientNames requests by adding "Result" to the request
+                /// name, such as Property_Query to Property_QueryResult.
+                /// </summary>
                 public static class EventNames
                 {
-                    /// <summary>
-                    /// Result events pair with ClientNames requests by adding "Result" or
-                    /// "_QueryResult" to the request name, such as Property_Query to
-                    /// Property_QueryResult.
-                    /// </summary>
                     public const string Connect_RegisterResult = "Connect_RegisterResult";
                     public const string Property_Update = "Property_Update";
                     public const string Property_QueryResult = "Property_QueryResult";

@@ -2,6 +2,10 @@ using Newtonsoft.Json;
 
 namespace Evritra.Voice.DataModels.DCCS
 {
+    /// <summary>
+    /// Members number from 0 in declaration order, so inserting or reordering shifts stored
+    /// numeric values.
+    /// </summary>
     public enum IntensityValues
     {
         /// <summary>
@@ -10,10 +14,6 @@ namespace Evritra.Voice.DataModels.DCCS
         /// </summary>
         [JsonIgnore]
         Invalid,
-        /// <summary>
-        /// Members number from 0 in declaration order, so inserting or reordering shifts stored
-        /// numeric values.
-        /// </summary>
         [JsonProperty("smallStep")]
         SmallStep,
         [JsonProperty("bigStep")]
